@@ -36,8 +36,7 @@ namespace PROGRAM
                 grafDataPeriod.Series["Teplota požadovaná"].Points.AddXY(zaznam.cas, zaznam.teplotaPozadovana);
                 grafDataPeriod.Series["Akční člen [%]"].Points.AddXY(zaznam.cas, zaznam.akcniProcenta);
                 grafDataPeriod.Series["Akční člen [V]"].Points.AddXY(zaznam.cas, zaznam.akcni);
-                // PWM is never assigned in the Zaznam constructor, so this series stays at zero
-                // unless something else sets it.
+                // The Zaznam constructor sets PWM to the percentage as a fraction (75 % gives 0.75).
                 grafDataPeriod.Series["PWM střída [%]"].Points.AddXY(zaznam.cas, zaznam.PWM * 1);
             }
             
@@ -45,7 +44,7 @@ namespace PROGRAM
             // separately in ResetZoom.
             grafDataPeriod.ResetAutoValues();
 
-            // The hourly chart has no PWM series because Zaznam2 carries no PWM value.
+            // The hourly chart shows no PWM series, although Zaznam2 carries a PWM value too.
             grafDataHodinove.Series["Teplota aktuální"].Points.Clear();
             grafDataHodinove.Series["Teplota požadovaná"].Points.Clear();
             grafDataHodinove.Series["Akční člen [%]"].Points.Clear();

@@ -2500,49 +2500,4 @@ namespace PROGRAM
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
     }
 
-    #region Tridy
-    /// <summary>
-    /// A row of the period log. The cas value is the seconds counter at the time the row was
-    /// recorded.
-    /// </summary>
-    public class Zaznam
-    {
-        public int cas { get; set; }
-        public double teplota { get; set; }
-        public double teplotaPozadovana { get; set; }
-        public double akcni { get; set; }
-        public double PWM { get; set; }
-        public double akcniProcenta { get; set; }
-
-        public Zaznam(int _cas, double _teplota, double _teplotaPozadovana, double _akcni, int _akcniProcenta)
-        {
-            this.cas = _cas;
-            this.teplota = _teplota;
-            this.teplotaPozadovana = _teplotaPozadovana;
-            this.akcni = _akcni;
-            this.akcniProcenta = _akcniProcenta;
-        }
-    }
-    
-    /// <summary>
-    /// A row of the hourly log. Unlike Zaznam, it has no PWM field.
-    /// </summary>
-    public class Zaznam2
-    {
-        public int cas { get; set; }
-        public double teplota { get; set; }
-        public double teplotaPozadovana { get; set; }
-        public double akcni { get; set; }
-        public double akcniProcenta { get; set; }
-
-        public Zaznam2(int _cas, double _teplota, double _teplotaPozadovana, double _akcni, int _akcniProcenta)
-        {
-            this.cas = _cas;
-            this.teplota = _teplota;
-            this.teplotaPozadovana = _teplotaPozadovana;
-            this.akcni = _akcni;
-            this.akcniProcenta = _akcniProcenta;
-        }
-    }
-    #endregion
 }

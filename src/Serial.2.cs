@@ -11,25 +11,15 @@ namespace PROGRAM
     /// Static serial protocol: bytes 1, 2 and 3 frame commands and data, and command numbers travel
     /// shifted by serialOffset so they never collide with those control bytes.
     /// </summary>
-    static class Serial
+    static partial class Serial
     {
         /// <summary>
         /// Command numbers travel as byte value command + 20, so command 5 goes out as 25.
         /// </summary>
         public const int serialOffset = 20;
-        public static string port = "";
-        public static bool zapnuto = true;
         public static int input;
         public static int komunikace = 0;
-        public static int prikaz = 0;
-        public static string data = "";
         public static bool dataOK = false;
-
-        public static SerialPort serialPort = new SerialPort();
-
-        public static int watchdog = -1;
-        public static int komunikacePrubehPrijem = 0;
-        public static int komunikacePrubehZapis = 0;
 
         static Serial()
         {
