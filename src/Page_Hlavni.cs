@@ -813,6 +813,9 @@ namespace PROGRAM
 
         private void FormHlavni_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Application.Exit in UkoncitAplikaci closes this window again, after the exit was confirmed.
+            if (e.CloseReason == CloseReason.ApplicationExitCall) return;
+
             // Closing is cancelled by default and allowed only if the user confirms the exit.
             e.Cancel = true;
 
