@@ -937,6 +937,9 @@ namespace PROGRAM
             // pokud je zařízení zapnuto
             if(Serial.zapnuto == true)
             {
+                // A line whose far end vanished answers with an I/O error instead of closing: it is closed here.
+                try { _ = Serial.serialPort.BytesToRead; } catch (IOException) { Serial.serialPort.Close(); }
+
                 // kontrola propojení - propadnutí spojení
                 if(Serial.serialPort.IsOpen == false)
                 {

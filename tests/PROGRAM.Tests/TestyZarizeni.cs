@@ -84,7 +84,8 @@ namespace PROGRAM.Tests
                 Assert.False(Serial.serialPort.IsOpen);
 
                 okno.zapnoutKomunikaci();
-                Serial.serialPort.Close();
+                socat.Kill();
+                socat.WaitForExit();
                 zprava = OdpovedetZpravu(DialogResult.OK);
                 Zavolat("casovacSerial_Tick");
                 Assert.Equal("chyba!", Text("txtKomunikaceStav"));

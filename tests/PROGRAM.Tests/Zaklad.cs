@@ -28,7 +28,7 @@ namespace PROGRAM.Tests
 
         protected FormHlavni okno;
         protected SerialPort zarizeni;
-        private Process socat;
+        protected Process socat;
 
         protected void Spustit(Action telo, bool sOknem = true)
         {
