@@ -45,6 +45,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private static readonly Color[] barvy = { Color.Red, Color.Blue, Color.Green, Color.DarkOrange, Color.Purple };
 
+        private bool zoomX, zoomY;
+        private Point? vyberOd;
+        private Rectangle vyber;
+
         public ChartNamedElementCollection<ChartArea> ChartAreas { get; }
         public ChartNamedElementCollection<Legend> Legends { get; }
         public ChartNamedElementCollection<Series> Series { get; }
@@ -56,6 +60,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Series = new ChartNamedElementCollection<Series>(PridatRadu);
             IsAutoScrollRange = true;
             IsShowHScrollBar = true;
+            IsShowContextMenu = false;
+            IsEnableWheelZoom = false;
             NastavitZoom();
         }
 
@@ -69,6 +75,48 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             MasterPane.AxisChange(e.Graphics);
             base.OnPaint(e);
+            if (vyberOd != null)
+                using (Brush stetec = new SolidBrush(Color.FromArgb(85, 127, 127, 255)))
+                    e.Graphics.FillRectangle(stetec, vyber);
+        }
+
+        // ZedGraph draws its own zoom selection through gdi32, which Mono lacks: the selection is drawn here,
+        // and the zoom goes on the pane's ZedGraph zoom stack, where ZoomReset undoes it.
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left && (zoomX || zoomY) && MasterPane.FindChartRect(e.Location) != null)
+                vyberOd = e.Location;
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (vyberOd == null) return;
+            RectangleF plocha = MasterPane.FindChartRect(vyberOd.Value).Chart.Rect;
+            Point od = vyberOd.Value;
+            vyber = Rectangle.FromLTRB(
+                zoomX ? Math.Min(od.X, e.X) : (int)plocha.Left, zoomY ? Math.Min(od.Y, e.Y) : (int)plocha.Top,
+                zoomX ? Math.Max(od.X, e.X) : (int)plocha.Right, zoomY ? Math.Max(od.Y, e.Y) : (int)plocha.Bottom);
+            Invalidate();
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (vyberOd == null) return;
+            GraphPane pane = MasterPane.FindChartRect(vyberOd.Value);
+            vyberOd = null;
+            if (vyber.Width > 2 && vyber.Height > 2)
+            {
+                pane.ReverseTransform(new PointF(vyber.Left, vyber.Bottom), out double x1, out double y1);
+                pane.ReverseTransform(new PointF(vyber.Right, vyber.Top), out double x2, out double y2);
+                pane.ZoomStack.Push(pane, ZoomState.StateType.Zoom);
+                if (zoomX) { pane.XAxis.Scale.Min = x1; pane.XAxis.Scale.Max = x2; }
+                if (zoomY) { pane.YAxis.Scale.Min = y1; pane.YAxis.Scale.Max = y2; }
+            }
+            vyber = Rectangle.Empty;
+            Invalidate();
         }
 
         private void PridatOblast(ChartArea oblast)
@@ -99,17 +147,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
             oblast.Pane.AddCurve(rada.Name, rada.Points.body, barvy[(Series.Count - 1) % barvy.Length], SymbolType.None);
         }
 
-        /// <summary>ZedGraph zooms by a selection per control, not per area: any area that allows it turns it on.</summary>
+        /// <summary>The zoom by a selection is switched per control, not per area: any area that allows it turns it on.</summary>
         internal void NastavitZoom()
         {
-            bool zoomX = false, zoomY = false;
+            IsEnableHZoom = IsEnableVZoom = false;
+            zoomX = zoomY = false;
             foreach (ChartArea oblast in ChartAreas)
             {
                 zoomX |= oblast.CursorX.IsUserSelectionEnabled && oblast.AxisX.ScaleView.Zoomable;
                 zoomY |= oblast.CursorY.IsUserSelectionEnabled && oblast.AxisY.ScaleView.Zoomable;
             }
-            IsEnableHZoom = zoomX;
-            IsEnableVZoom = zoomY;
         }
     }
 
