@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
