@@ -860,6 +860,9 @@ namespace PROGRAM
             }
 
             // signalizace odesilání dat
+            // A line whose far end vanished answers with an I/O error instead of closing: it is closed here, the
+            // pending manual output is dropped, and the serial timer disconnects with its closed-port message.
+            try { if (Serial.serialPort.IsOpen) _ = Serial.serialPort.BytesToWrite; } catch (IOException) { Serial.serialPort.Close(); akcniZmena = 0; }
  
             if (Serial.serialPort.IsOpen && Serial.serialPort.BytesToWrite > 0)
             {
@@ -938,7 +941,7 @@ namespace PROGRAM
             if(Serial.zapnuto == true)
             {
                 // A line whose far end vanished answers with an I/O error instead of closing: it is closed here.
-                try { _ = Serial.serialPort.BytesToRead; } catch (IOException) { Serial.serialPort.Close(); }
+                try { if (Serial.serialPort.IsOpen) _ = Serial.serialPort.BytesToRead; } catch (IOException) { Serial.serialPort.Close(); }
 
                 // kontrola propojení - propadnutí spojení
                 if(Serial.serialPort.IsOpen == false)

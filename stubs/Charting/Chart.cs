@@ -145,6 +145,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             ChartArea oblast = string.IsNullOrEmpty(rada.ChartArea) ? ChartAreas[0] : ChartAreas[rada.ChartArea];
             oblast.Pane.AddCurve(rada.Name, rada.Points.body, barvy[(Series.Count - 1) % barvy.Length], SymbolType.None);
+            rada.Points.Chart = this;
         }
 
         /// <summary>The zoom by a selection is switched per control, not per area: any area that allows it turns it on.</summary>
@@ -269,18 +270,22 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public DataPointCollection Points { get; } = new DataPointCollection();
     }
 
+    /// <summary>A change of the points redraws their chart, as the framework's does.</summary>
     public class DataPointCollection
     {
         internal readonly PointPairList body = new PointPairList();
+        internal Chart Chart;
 
         public void Clear()
         {
             body.Clear();
+            Chart?.Invalidate();
         }
 
         public void AddXY(double x, double y)
         {
             body.Add(x, y);
+            Chart?.Invalidate();
         }
     }
 }

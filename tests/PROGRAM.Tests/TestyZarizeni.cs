@@ -86,6 +86,7 @@ namespace PROGRAM.Tests
                 okno.zapnoutKomunikaci();
                 socat.Kill();
                 socat.WaitForExit();
+                Zavolat("casovac25ms_Tick");
                 zprava = OdpovedetZpravu(DialogResult.OK);
                 Zavolat("casovacSerial_Tick");
                 Assert.Equal("chyba!", Text("txtKomunikaceStav"));
