@@ -481,11 +481,20 @@ namespace PROGRAM
         /// </summary>
         public void zapnoutKomunikaci()
         {
-            Serial.serialPort.PortName = Serial.port;
+            // A busy or missing port throws before any state changes: the window stays disconnected
+            // with the communication error.
+            try
+            {
+                Serial.serialPort.PortName = Serial.port;
+                Serial.serialPort.Open();
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException)
+            {
+                vypnoutKomunikaci(true);
 
-            // Opening can throw (for example, a busy or missing port), and it does so before any
-            // state changes.
-            Serial.serialPort.Open();
+                MessageBox.Show("Seriovou linku " + Serial.port + " nelze otevřít. \n\n" + ex.Message, "Chyba komunikace!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             Serial.zapnuto = true;
 
             txtKomunikaceStav.Text = "OK";
@@ -1089,9 +1098,7 @@ namespace PROGRAM
                     // their names.
                     if(Serial.prikaz >= 51 && Serial.prikaz <= 56)
                     {
-                        // The setpoint is parsed as an integer, so a fractional setpoint from the
-                        // device throws.
-                        Program.formHlavni.profilTpSet(Serial.prikaz - 50, Convert.ToInt16(Serial.data.Replace(".", ",")));
+                        Program.formHlavni.profilTpSet(Serial.prikaz - 50, Convert.ToDouble(Serial.data.Replace(".", ",")));
                     }
 
                     if (Serial.prikaz >= 61 && Serial.prikaz <= 66)

@@ -15,6 +15,13 @@ namespace PROGRAM.Tests
             Spustit(() =>
             {
                 string port = Linka();
+                Serial.port = port + "-chybi";
+                Func<string> zprava = OdpovedetZpravu(DialogResult.OK);
+                okno.zapnoutKomunikaci();
+                Assert.Equal("Chyba komunikace!", zprava());
+                Assert.Equal("chyba!", Text("txtKomunikaceStav"));
+                Assert.False(Serial.serialPort.IsOpen);
+
                 Odpovedet(d =>
                 {
                     Prvek<ComboBox>(d, "selectPort").Text = port;

@@ -135,8 +135,8 @@ namespace PROGRAM.Tests
                 Assert.Equal("70,0", Text("txtTeplotaPozadovana"));
                 Assert.Equal("PETG", Text("txtProfil"));
 
-                Zarizeni(Ramec(52, "75"));
-                Assert.Equal("75,0", Text("txtTeplotaPozadovana"));
+                Zarizeni(Ramec(52, "75.5"));
+                Assert.Equal("75,5", Text("txtTeplotaPozadovana"));
             });
         }
 
