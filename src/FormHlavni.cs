@@ -846,15 +846,10 @@ namespace PROGRAM
             selectProfil.Text = "Vybrat profil…";
         }
 
-        private void btnAktualizaceDat_Click(object sender, EventArgs e)
-        {
-
-        }
-
         /// <summary>
-        /// Runs every 50 ms despite its name. The activity indicators count down one step per tick.
+        /// Runs every 50 ms. The activity indicators count down one step per tick.
         /// </summary>
-        private void casovac25ms_Tick(object sender, EventArgs e)
+        private void casovac50ms_Tick(object sender, EventArgs e)
         {
             #region Aktualizace náruchmeru přenosu dat
             // přenos dat
@@ -909,7 +904,7 @@ namespace PROGRAM
             akcniZmena = 0;
         }
 
-        private void btnAktualizaceDat_Click_1(object sender, EventArgs e)
+        private void btnAktualizaceDat_Click(object sender, EventArgs e)
         {
             Serial.Poslat(1, "");
         }
@@ -1421,7 +1416,7 @@ namespace PROGRAM
             this.btnAktualizaceDat.Name = "btnAktualizaceDat";
             this.btnAktualizaceDat.Size = new System.Drawing.Size(221, 22);
             this.btnAktualizaceDat.Text = "Ruční aktualizace dat";
-            this.btnAktualizaceDat.Click += new System.EventHandler(this.btnAktualizaceDat_Click_1);
+            this.btnAktualizaceDat.Click += new System.EventHandler(this.btnAktualizaceDat_Click);
             // 
             // toolStripSeparator1
             // 
@@ -2253,7 +2248,7 @@ namespace PROGRAM
             // 
             this.casovac50ms.Enabled = true;
             this.casovac50ms.Interval = 50;
-            this.casovac50ms.Tick += new System.EventHandler(this.casovac25ms_Tick);
+            this.casovac50ms.Tick += new System.EventHandler(this.casovac50ms_Tick);
             // 
             // casovacSerial
             // 

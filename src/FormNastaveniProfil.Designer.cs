@@ -262,7 +262,7 @@ namespace PROGRAM
             this.Name = "FormNastaveniProfil";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nastavení profilů";
-            this.Load += new System.EventHandler(this.FormProfilNastaveni_Load);
+            this.Load += new System.EventHandler(this.FormNastaveniProfil_Load);
             ((System.ComponentModel.ISupportInitialize)(this.teplota1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teplota2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teplota3)).EndInit();

@@ -88,7 +88,7 @@ namespace PROGRAM
             NacistNastaveni();
         }
 
-        private void FormProfilNastaveni_Load(object sender, EventArgs e)
+        private void FormNastaveniProfil_Load(object sender, EventArgs e)
         {
             NacistNastaveni();
         }

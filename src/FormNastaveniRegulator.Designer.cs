@@ -29,9 +29,9 @@ namespace PROGRAM
             this.perioda = new System.Windows.Forms.NumericUpDown();
             this.labelAkcniMax = new System.Windows.Forms.Label();
             this.akcniMax = new System.Windows.Forms.NumericUpDown();
-            this.chkRegulaceP = new System.Windows.Forms.RadioButton();
-            this.chkRegulacePID = new System.Windows.Forms.RadioButton();
-            this.chkRegulaceDvoutvrdy = new System.Windows.Forms.RadioButton();
+            this.radioRegulaceP = new System.Windows.Forms.RadioButton();
+            this.radioRegulacePID = new System.Windows.Forms.RadioButton();
+            this.radioRegulaceDvoupolohova = new System.Windows.Forms.RadioButton();
             this.radioAkcniManualni = new System.Windows.Forms.RadioButton();
             this.groupTyp = new System.Windows.Forms.GroupBox();
             this.btnUlozit = new System.Windows.Forms.Button();
@@ -146,32 +146,32 @@ namespace PROGRAM
             this.akcniMax.Size = new System.Drawing.Size(80, 23);
             this.akcniMax.TabIndex = 5;
             // 
-            // chkRegulaceP
+            // radioRegulaceP
             // 
-            this.chkRegulaceP.AutoSize = true;
-            this.chkRegulaceP.Location = new System.Drawing.Point(12, 22);
-            this.chkRegulaceP.Name = "chkRegulaceP";
-            this.chkRegulaceP.TabIndex = 0;
-            this.chkRegulaceP.Text = "pouze P";
-            this.chkRegulaceP.UseVisualStyleBackColor = true;
+            this.radioRegulaceP.AutoSize = true;
+            this.radioRegulaceP.Location = new System.Drawing.Point(12, 22);
+            this.radioRegulaceP.Name = "radioRegulaceP";
+            this.radioRegulaceP.TabIndex = 0;
+            this.radioRegulaceP.Text = "pouze P";
+            this.radioRegulaceP.UseVisualStyleBackColor = true;
             // 
-            // chkRegulacePID
+            // radioRegulacePID
             // 
-            this.chkRegulacePID.AutoSize = true;
-            this.chkRegulacePID.Location = new System.Drawing.Point(12, 47);
-            this.chkRegulacePID.Name = "chkRegulacePID";
-            this.chkRegulacePID.TabIndex = 1;
-            this.chkRegulacePID.Text = "PID";
-            this.chkRegulacePID.UseVisualStyleBackColor = true;
+            this.radioRegulacePID.AutoSize = true;
+            this.radioRegulacePID.Location = new System.Drawing.Point(12, 47);
+            this.radioRegulacePID.Name = "radioRegulacePID";
+            this.radioRegulacePID.TabIndex = 1;
+            this.radioRegulacePID.Text = "PID";
+            this.radioRegulacePID.UseVisualStyleBackColor = true;
             // 
-            // chkRegulaceDvoutvrdy
+            // radioRegulaceDvoupolohova
             // 
-            this.chkRegulaceDvoutvrdy.AutoSize = true;
-            this.chkRegulaceDvoutvrdy.Location = new System.Drawing.Point(12, 72);
-            this.chkRegulaceDvoutvrdy.Name = "chkRegulaceDvoutvrdy";
-            this.chkRegulaceDvoutvrdy.TabIndex = 2;
-            this.chkRegulaceDvoutvrdy.Text = "dvoupolohový";
-            this.chkRegulaceDvoutvrdy.UseVisualStyleBackColor = true;
+            this.radioRegulaceDvoupolohova.AutoSize = true;
+            this.radioRegulaceDvoupolohova.Location = new System.Drawing.Point(12, 72);
+            this.radioRegulaceDvoupolohova.Name = "radioRegulaceDvoupolohova";
+            this.radioRegulaceDvoupolohova.TabIndex = 2;
+            this.radioRegulaceDvoupolohova.Text = "dvoupolohový";
+            this.radioRegulaceDvoupolohova.UseVisualStyleBackColor = true;
             // 
             // radioAkcniManualni
             // 
@@ -184,9 +184,9 @@ namespace PROGRAM
             // 
             // groupTyp
             // 
-            this.groupTyp.Controls.Add(this.chkRegulaceP);
-            this.groupTyp.Controls.Add(this.chkRegulacePID);
-            this.groupTyp.Controls.Add(this.chkRegulaceDvoutvrdy);
+            this.groupTyp.Controls.Add(this.radioRegulaceP);
+            this.groupTyp.Controls.Add(this.radioRegulacePID);
+            this.groupTyp.Controls.Add(this.radioRegulaceDvoupolohova);
             this.groupTyp.Controls.Add(this.radioAkcniManualni);
             this.groupTyp.Location = new System.Drawing.Point(230, 10);
             this.groupTyp.Name = "groupTyp";
@@ -272,9 +272,9 @@ namespace PROGRAM
         private System.Windows.Forms.NumericUpDown perioda;
         private System.Windows.Forms.Label labelAkcniMax;
         private System.Windows.Forms.NumericUpDown akcniMax;
-        private System.Windows.Forms.RadioButton chkRegulaceP;
-        private System.Windows.Forms.RadioButton chkRegulacePID;
-        private System.Windows.Forms.RadioButton chkRegulaceDvoutvrdy;
+        private System.Windows.Forms.RadioButton radioRegulaceP;
+        private System.Windows.Forms.RadioButton radioRegulacePID;
+        private System.Windows.Forms.RadioButton radioRegulaceDvoupolohova;
         private System.Windows.Forms.RadioButton radioAkcniManualni;
         private System.Windows.Forms.GroupBox groupTyp;
         private System.Windows.Forms.Button btnUlozit;

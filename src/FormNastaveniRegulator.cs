@@ -26,9 +26,9 @@ namespace PROGRAM
 
             // The type codes are 0 for P, 1 for PID, 2 for on/off and any other value for manual.
             // Saving writes 3 for manual.
-            if (formHlavni.regulaceTyp == 0) chkRegulaceP.Checked = true;
-            else if (formHlavni.regulaceTyp == 1) chkRegulacePID.Checked = true;
-            else if (formHlavni.regulaceTyp == 2) chkRegulaceDvoutvrdy.Checked = true;
+            if (formHlavni.regulaceTyp == 0) radioRegulaceP.Checked = true;
+            else if (formHlavni.regulaceTyp == 1) radioRegulacePID.Checked = true;
+            else if (formHlavni.regulaceTyp == 2) radioRegulaceDvoupolohova.Checked = true;
             else radioAkcniManualni.Checked = true;
 
             return true;
@@ -46,8 +46,8 @@ namespace PROGRAM
             formHlavni.akcniMax = (double)akcniMax.Value;
 
             // If no option is checked, PID (1) is saved.
-            if (chkRegulaceP.Checked == true) formHlavni.regulaceTyp = 0;
-            else if (chkRegulaceDvoutvrdy.Checked == true) formHlavni.regulaceTyp = 2;
+            if (radioRegulaceP.Checked == true) formHlavni.regulaceTyp = 0;
+            else if (radioRegulaceDvoupolohova.Checked == true) formHlavni.regulaceTyp = 2;
             else if (radioAkcniManualni.Checked == true) formHlavni.regulaceTyp = 3;
             else formHlavni.regulaceTyp = 1;
 

@@ -94,7 +94,7 @@ namespace PROGRAM.Tests
                     Prvek<NumericUpDown>(d, "hystereze").Value = 0.5m;
                     Prvek<NumericUpDown>(d, "perioda").Value = 5;
                     Prvek<NumericUpDown>(d, "akcniMax").Value = 24;
-                    Prvek<RadioButton>(d, "chkRegulaceDvoutvrdy").Checked = true;
+                    Prvek<RadioButton>(d, "radioRegulaceDvoupolohova").Checked = true;
                     Prvek<Button>(d, "btnUlozit").PerformClick();
                 });
                 Zavolat("btnNastaveniRegulator_Click");

@@ -86,7 +86,7 @@ namespace PROGRAM.Tests
                 okno.zapnoutKomunikaci();
                 socat.Kill();
                 socat.WaitForExit();
-                Zavolat("casovac25ms_Tick");
+                Zavolat("casovac50ms_Tick");
                 zprava = OdpovedetZpravu(DialogResult.OK);
                 Zavolat("casovacSerial_Tick");
                 Assert.Equal("chyba!", Text("txtKomunikaceStav"));
@@ -149,17 +149,17 @@ namespace PROGRAM.Tests
                 Zarizeni(Ramec(73, "25.0"), Ramec(81), Ramec(11));
                 Prvek<TrackBar>(okno, "posuvnikAkcni").Value = 123;
                 Zavolat("posuvnikAkcni_Scroll");
-                Zavolat("casovac25ms_Tick");
+                Zavolat("casovac50ms_Tick");
                 Assert.Equal(Ramec(41, "123"), Prijate(7));
 
                 Prvek<NumericUpDown>(okno, "edtAkcni").Value = 5.5m;
-                Zavolat("casovac25ms_Tick");
+                Zavolat("casovac50ms_Tick");
                 Assert.Equal(Ramec(41, "55,0"), Prijate(8));
 
                 Zarizeni(Ramec(75));
                 Prvek<TrackBar>(okno, "posuvnikAkcni").Value = 50;
                 Zavolat("posuvnikAkcni_Scroll");
-                Zavolat("casovac25ms_Tick");
+                Zavolat("casovac50ms_Tick");
                 Assert.Empty(Prijate());
             });
         }
@@ -201,7 +201,7 @@ namespace PROGRAM.Tests
             Spustit(() =>
             {
                 Pripojit();
-                Zavolat("btnAktualizaceDat_Click_1");
+                Zavolat("btnAktualizaceDat_Click");
                 Assert.Equal(Ramec(1), Prijate(2));
 
                 OdpovedetZpravu(DialogResult.Cancel);
