@@ -44,15 +44,15 @@ namespace PROGRAM
             // separately in ResetZoom.
             grafDataPeriod.ResetAutoValues();
 
-            // The hourly chart shows no PWM series, although Zaznam2 carries a PWM value too.
+            // The hourly chart shows no PWM series, although its records carry a PWM value too.
             grafDataHodinove.Series["Teplota aktuální"].Points.Clear();
             grafDataHodinove.Series["Teplota požadovaná"].Points.Clear();
             grafDataHodinove.Series["Akční člen [%]"].Points.Clear();
             grafDataHodinove.Series["Akční člen [V]"].Points.Clear();
             
-            // zaznamy2 gets one record per device clock signal (command 8), while zaznamy gets one
-            // per control period (command 9).
-            foreach (Zaznam2 zaznam in formHlavni.zaznamy2)
+            // zaznamyHodinove gets one record per device clock signal (command 8), while zaznamy gets
+            // one per control period (command 9).
+            foreach (Zaznam zaznam in formHlavni.zaznamyHodinove)
             {
                 grafDataHodinove.Series["Teplota aktuální"].Points.AddXY(zaznam.cas, zaznam.teplota);
                 grafDataHodinove.Series["Teplota požadovaná"].Points.AddXY(zaznam.cas, zaznam.teplotaPozadovana);

@@ -58,7 +58,7 @@ namespace PROGRAM
         /// Ukládání naměřených dat
         /// </summary>
         public BindingList<Zaznam> zaznamy = new BindingList<Zaznam>();
-        public BindingList<Zaznam2> zaznamy2 = new BindingList<Zaznam2>();
+        public BindingList<Zaznam> zaznamyHodinove = new BindingList<Zaznam>();
 
         #region Parametry regulátoru
 
@@ -100,7 +100,7 @@ namespace PROGRAM
                     citacSekund = 0;
 
                     zaznamy.Clear();
-                    zaznamy2.Clear();
+                    zaznamyHodinove.Clear();
                 }
 
 
@@ -616,7 +616,7 @@ namespace PROGRAM
         {
             citacSekund++;
             
-            zaznamy2.Add(new Zaznam2(citacSekund, teplotaAktualni, teplotaPozadovana, akcni, akcniProcenta));
+            zaznamyHodinove.Add(new Zaznam(citacSekund, teplotaAktualni, teplotaPozadovana, akcni, akcniProcenta));
         }
 
         public void SignalPerioda()

@@ -25,27 +25,4 @@ namespace PROGRAM
             PWM = Convert.ToDouble(akcniProcenta) / 100.0;
         }
     }
-
-    /// <summary>
-    /// Same fields and conversion as Zaznam.
-    /// </summary>
-    public class Zaznam2
-    {
-        public int cas { get; set; }
-        public double teplota { get; set; }
-        public double teplotaPozadovana { get; set; }
-        public double akcni { get; set; }
-        public int akcniProcenta { get; set; }
-        public double PWM { get; set; }
-
-        public Zaznam2(int cas_, double teplota_, double teplotaPozadovana_, double akcni_, int akcniProcenta_)
-        {
-            cas = cas_;
-            teplota = teplota_;
-            teplotaPozadovana = teplotaPozadovana_;
-            akcni = akcni_;
-            akcniProcenta = akcniProcenta_;
-            PWM = Convert.ToDouble(akcniProcenta) / 100.0;
-        }
-    }
 }

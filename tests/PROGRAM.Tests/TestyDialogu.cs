@@ -134,7 +134,7 @@ namespace PROGRAM.Tests
             {
                 okno.zaznamy.Add(new Zaznam(5, 25.5, 60, 12.3, 50));
                 okno.zaznamy.Add(new Zaznam(10, 30, 60, 12, 48));
-                okno.zaznamy2.Add(new Zaznam2(1, 22, 60, 24, 100));
+                okno.zaznamyHodinove.Add(new Zaznam(1, 22, 60, 24, 100));
                 Zavolat("btnZobrazGraf_Click");
                 Form graf = Application.OpenForms.OfType<FormGraf>().Single();
 

@@ -45,17 +45,17 @@ namespace PROGRAM.Tests
             {
                 Pripojit();
                 Zarizeni(Ramec(8), Ramec(9));
-                Assert.Empty(okno.zaznamy2);
+                Assert.Empty(okno.zaznamyHodinove);
                 Assert.Empty(okno.zaznamy);
 
                 Zarizeni(Ramec(7), Ramec(40, "30.0"), Ramec(8), Ramec(8), Ramec(9));
-                Assert.Equal(new[] { 1, 2 }, okno.zaznamy2.Select(z => z.cas));
+                Assert.Equal(new[] { 1, 2 }, okno.zaznamyHodinove.Select(z => z.cas));
                 Assert.Equal(2, okno.zaznamy.Single().cas);
                 Assert.Equal(30.0, okno.zaznamy.Single().teplota);
                 Assert.Equal("1", Text("txtCitacPeriod"));
 
                 Zarizeni(Ramec(11));
-                Assert.Empty(okno.zaznamy2);
+                Assert.Empty(okno.zaznamyHodinove);
                 Assert.Empty(okno.zaznamy);
                 Zavolat("casovacSekundy_Tick");
                 Assert.Equal(1, okno.provozCas);
