@@ -37,7 +37,7 @@ namespace PROGRAM
                 grafDataPeriod.Series["Akční člen [%]"].Points.AddXY(zaznam.cas, zaznam.akcniProcenta);
                 grafDataPeriod.Series["Akční člen [V]"].Points.AddXY(zaznam.cas, zaznam.akcni);
                 // The Zaznam constructor sets PWM to the percentage as a fraction (75 % gives 0.75).
-                grafDataPeriod.Series["PWM střída [%]"].Points.AddXY(zaznam.cas, zaznam.PWM * 1);
+                grafDataPeriod.Series["PWM střída [%]"].Points.AddXY(zaznam.cas, zaznam.PWM);
             }
             
             // Recomputes the axis ranges after the points were replaced. Zoom state is reset

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.IO;
@@ -471,7 +469,7 @@ namespace PROGRAM
                 provozCas__ = value;
                 // Time of day wraps after 24 hours because the "hh" format shows hours modulo a
                 // day.
-                txtProvozCas.Text = TimeSpan.FromSeconds(Convert.ToDouble(provozCas__)).ToString(@"hh\:mm\:ss");
+                txtProvozCas.Text = TimeSpan.FromSeconds(provozCas__).ToString(@"hh\:mm\:ss");
             }
         }
 
@@ -1098,7 +1096,7 @@ namespace PROGRAM
 
                     if (Serial.prikaz >= 61 && Serial.prikaz <= 66)
                     {
-                        Program.formHlavni.profilNazevSet(Serial.prikaz - 60, (Serial.data));
+                        Program.formHlavni.profilNazevSet(Serial.prikaz - 60, Serial.data);
                     }
 
 
@@ -1164,9 +1162,7 @@ namespace PROGRAM
                         string[] radek = { zaznam.cas.ToString(), zaznam.teplota.ToString(), zaznam.teplotaPozadovana.ToString(),
                                            zaznam.akcni.ToString(), zaznam.akcniProcenta.ToString(), zaznam.PWM.ToString()};
 
-                        string zapisovanyRadek = string.Join(oddelovac, radek);
-
-                        soubor.WriteLine(zapisovanyRadek);
+                        soubor.WriteLine(string.Join(oddelovac, radek));
                     }
 
                     soubor.Flush();

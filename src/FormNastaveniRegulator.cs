@@ -20,7 +20,7 @@ namespace PROGRAM
             D.Value = (decimal)formHlavni.RegulatorD;
 
             hystereze.Value = (decimal)formHlavni.RegulatorHystereze;
-            perioda.Value = (decimal)formHlavni.RegulatorPerioda;
+            perioda.Value = formHlavni.RegulatorPerioda;
 
             akcniMax.Value = (decimal)formHlavni.akcniMax;
 

@@ -1,6 +1,5 @@
 using System;
 using System.IO.Ports;
-using System.Windows.Forms;
 using System.Reflection;
 using System.IO;
 using System.Threading;
@@ -66,7 +65,7 @@ namespace PROGRAM
                 }
                 else if (input >= 32 && komunikace == 2)//jiny znak
                 {
-                    data += ((Char)(input)).ToString();
+                    data += (char)input;
                 }
                 else //neocekavany znak
                 {

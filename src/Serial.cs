@@ -1,7 +1,4 @@
-using System;
 using System.IO.Ports;
-using System.Windows.Forms;
-using System.IO;
 
 namespace PROGRAM
 {

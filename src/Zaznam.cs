@@ -1,5 +1,3 @@
-using System;
-
 namespace PROGRAM
 {
     /// <summary>
@@ -22,7 +20,7 @@ namespace PROGRAM
             akcni = akcni_;
             akcniProcenta = akcniProcenta_;
             // PWM is the percentage as a fraction, so 75 % gives 0.75.
-            PWM = Convert.ToDouble(akcniProcenta) / 100.0;
+            PWM = akcniProcenta / 100.0;
         }
     }
 }
