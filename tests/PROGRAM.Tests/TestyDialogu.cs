@@ -10,7 +10,7 @@ namespace PROGRAM.Tests
     public class TestyDialogu : Zaklad
     {
         [Fact]
-        public void J2_SpustitPripojiZvolenyPortAUkoncitOdpoji()
+        public void SpustitPripojiZvolenyPortAUkoncitOdpoji()
         {
             Spustit(() =>
             {
@@ -40,7 +40,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J8_NastaveniProfiluUlozi6ProfiluAStornoJeNacteZnovu()
+        public void NastaveniProfiluUlozi6ProfiluAStornoJeNacteZnovu()
         {
             Spustit(() =>
             {
@@ -81,7 +81,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J9_NastaveniRegulatoruUloziHodnotyATypAPosleJeVDesetinach()
+        public void NastaveniRegulatoruUloziHodnotyATypAPosleJeVDesetinach()
         {
             Spustit(() =>
             {
@@ -110,7 +110,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J11_TabulkaUkazujeZaznamyIPozdejiPridane()
+        public void TabulkaUkazujeZaznamyIPozdejiPridane()
         {
             Spustit(() =>
             {
@@ -128,7 +128,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J12_GrafMaBodKazdehoZaznamuVKazdeRade()
+        public void GrafMaBodKazdehoZaznamuVKazdeRade()
         {
             Spustit(() =>
             {
@@ -154,7 +154,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J16_OAplikaciUkazeNazevProgramu()
+        public void OAplikaciUkazeNazevProgramu()
         {
             Spustit(() =>
             {

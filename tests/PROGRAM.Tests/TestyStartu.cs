@@ -5,11 +5,11 @@ using Xunit;
 
 namespace PROGRAM.Tests
 {
-    /// <summary>Start, exit and the serial framing (the build issue).</summary>
+    /// <summary>Start, exit and the serial framing.</summary>
     public class TestyStartu : Zaklad
     {
         [Fact]
-        public void J1_ProgramStartujeOdpojeny()
+        public void ProgramStartujeOdpojeny()
         {
             Spustit(() =>
             {
@@ -38,7 +38,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J17_UkonceniSePtaJenZaProvozu()
+        public void UkonceniSePtaJenZaProvozu()
         {
             Spustit(() =>
             {

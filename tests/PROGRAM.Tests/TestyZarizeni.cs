@@ -10,7 +10,7 @@ namespace PROGRAM.Tests
     public class TestyZarizeni : Zaklad
     {
         [Fact]
-        public void J3_StavZeZarizeniAktualizujeOkno()
+        public void StavZeZarizeniAktualizujeOkno()
         {
             Spustit(() =>
             {
@@ -39,7 +39,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J4_HodinyAPeriodaZapisujiZaznamyAzPoZacatkuDat()
+        public void HodinyAPeriodaZapisujiZaznamyAzPoZacatkuDat()
         {
             Spustit(() =>
             {
@@ -63,7 +63,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J5_HlidaniSpojeniZadaODataAPakOdpoji()
+        public void HlidaniSpojeniZadaODataAPakOdpoji()
         {
             Spustit(() =>
             {
@@ -96,7 +96,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J6_ZapnoutAVypnoutPosilajiPrikazKromeOtevrenehoMenu()
+        public void ZapnoutAVypnoutPosilajiPrikazKromeOtevrenehoMenu()
         {
             Spustit(() =>
             {
@@ -122,7 +122,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J7_VyberProfiluPosleJehoCisloAUkazeTeplotu()
+        public void VyberProfiluPosleJehoCisloAUkazeTeplotu()
         {
             Spustit(() =>
             {
@@ -141,7 +141,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J10_RucniVystupJdeVDesetinachJenVRucnimTypu()
+        public void RucniVystupJdeVDesetinachJenVRucnimTypu()
         {
             Spustit(() =>
             {
@@ -165,7 +165,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J13_ExportZapiseZaznamySHlavickouAOddelovacem()
+        public void ExportZapiseZaznamySHlavickouAOddelovacem()
         {
             Spustit(() =>
             {
@@ -196,7 +196,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J14_PrikazyZarizeniARestartAResetPoPotvrzeni()
+        public void PrikazyZarizeniARestartAResetPoPotvrzeni()
         {
             Spustit(() =>
             {
@@ -224,7 +224,7 @@ namespace PROGRAM.Tests
         }
 
         [Fact]
-        public void J15_JednotkaVystupuNaDispleji()
+        public void JednotkaVystupuNaDispleji()
         {
             Spustit(() =>
             {

@@ -87,7 +87,7 @@ namespace PROGRAM.Tests
         /// <summary>A frame as the device and the program send it: data between 2 and 3, then 1 and command + 20.</summary>
         protected static byte[] Ramec(int prikaz, string data = null)
         {
-            byte[] prikazBajty = { 1, (byte)(prikaz + 20) };
+            byte[] prikazBajty = { 1, (byte)(prikaz + Serial.serialOffset) };
             if (data == null) return prikazBajty;
             return new byte[] { 2 }.Concat(Encoding.ASCII.GetBytes(data)).Concat(new byte[] { 3 }).Concat(prikazBajty).ToArray();
         }
